@@ -1,0 +1,5 @@
+public enum ITEM_DISPLAY_ATTR
+{
+    /** 背包 */
+    BACKPACK = 0,
+}
