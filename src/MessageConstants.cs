@@ -1,5 +1,4 @@
 using UnityEngine;
-using NetworkUtility;
 
 /// <summary>
 /// Report kinds map to template ids; several kinds share one id (scout, being scouted and failed

@@ -1,0 +1,7 @@
+namespace GKClient
+{
+    public enum ChannelConstants
+    {
+        OHTER = 0,
+    }
+}

@@ -1,0 +1,7 @@
+namespace GKClient
+{
+    public class GKGameVO
+    {
+        public static int kid;
+    }
+}

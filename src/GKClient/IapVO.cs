@@ -1,0 +1,7 @@
+namespace GKClient
+{
+    public class IapVO
+    {
+        public string name;
+    }
+}

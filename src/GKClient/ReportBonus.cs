@@ -1,0 +1,8 @@
+namespace GKClient
+{
+    public class ReportBonus
+    {
+        public string name;
+        public string value;
+    }
+}

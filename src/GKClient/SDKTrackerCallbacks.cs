@@ -1,0 +1,9 @@
+namespace GKClient
+{
+    public class SDKTrackerCallbacks
+    {
+        public static readonly SDKTrackerCallbacks Instance = new SDKTrackerCallbacks();
+
+        public bool isSwitchAccount;
+    }
+}

@@ -1,0 +1,8 @@
+namespace GKClient
+{
+    public class ServerVO
+    {
+        public int kid;
+        public string kingdomName;
+    }
+}

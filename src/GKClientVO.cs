@@ -1,0 +1,4 @@
+public class GKClientVO
+{
+    public int id;
+}

@@ -1,0 +1,9 @@
+namespace SELSAVIO.MVC
+{
+    public class DefaultNotication : Notification
+    {
+        public DefaultNotication(string name) : base(name, null)
+        {
+        }
+    }
+}
