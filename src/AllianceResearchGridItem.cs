@@ -29,7 +29,7 @@ public class AllianceResearchGridItem : ListGridItem
         {
             // The prefab in this.item must be an AllianceResearchItem, or this cast throws
             // InvalidCastException.
-            AllianceResearchItem item = (AllianceResearchItem)(object)Instantiate<GridItem>(this.item);
+            AllianceResearchItem item = (AllianceResearchItem)Instantiate<GridItem>(this.item);
             item.initUI(this.transform);
             item.setData(this.transform, sgList[i], false);
             uigrid.AddChild(item.transform);
